@@ -1,0 +1,6 @@
+namespace GenerateYearlyReport_Performer.Framework
+{
+    public class CloseAllApplications : System.Activities.Activity
+    {
+    }
+}

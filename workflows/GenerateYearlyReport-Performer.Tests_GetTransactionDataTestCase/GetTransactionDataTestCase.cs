@@ -1,0 +1,6 @@
+namespace GenerateYearlyReport_Performer.Tests
+{
+    public class GetTransactionDataTestCase : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GenerateYearlyReport_Performer.Tests
+{
+    public class InitAllSettingsTestCase : System.Activities.Activity
+    {
+    }
+}

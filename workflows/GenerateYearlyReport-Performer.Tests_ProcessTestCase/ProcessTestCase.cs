@@ -1,0 +1,6 @@
+namespace GenerateYearlyReport_Performer.Tests
+{
+    public class ProcessTestCase : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GenerateYearlyReport_Performer
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
